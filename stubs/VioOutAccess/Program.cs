@@ -9,7 +9,7 @@ using System.Xml.Linq;
 
 namespace VioOutAccess {
     public static class Program {
-        public const string DefaultPrefix = "http://localhost:9080/vioweb/services/VioOutAccess/";
+        const string DefaultPrefix = "http://localhost:9080/vioweb/services/VioOutAccess/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace ResponseNamespace = "http://10.72.22.140:9080/vioweb/services/VioOutAccess";
         static readonly Dictionary<string, List<XElement>> Records = new[] { "Violation", "Force", "Surveil", "Fine", "Fxccljy", "Fine_xz" }
