@@ -61,7 +61,7 @@ namespace VioOutAccess {
                 case "queryVioForce":
                     return parameter("dabh") != "" ? Query("Force", parameter, "dabh") : Query("Force", parameter, "jszh", "pzbh");
                 case "queryVioJdcZp":
-                    XElement surveil = Records["Surveil"].FirstOrDefault(record => (string)record.Element("xh") == parameter("xh"));
+                    XElement surveil = StoredSurveil(parameter("xh"));
                     return surveil == null ? "" : (string)surveil.Element("zp") ?? "";
             }
             if (!operation.StartsWith("write")) {
@@ -69,11 +69,15 @@ namespace VioOutAccess {
             }
             XElement written = XElement.Parse(parameter("xmlDoc"));
             List<XElement> records = Records[operation == "writeSurveilNoCheck" ? "Surveil" : operation.Substring("write".Length)];
-            if (operation == "writeSurveil" && records.Any(record => (string)record.Element("xh") == (string)written.Element("xh"))) {
+            if (operation == "writeSurveil" && StoredSurveil((string)written.Element("xh")) != null) {
                 return "0";
             }
             records.Add(written);
             return records.Count.ToString();
+        }
+
+        static XElement StoredSurveil(string xh) {
+            return Records["Surveil"].FirstOrDefault(record => (string)record.Element("xh") == xh);
         }
 
         static string Query(string kind, Func<string, string> parameter, params string[] keys) {
