@@ -573,7 +573,8 @@ namespace IllegalManager.SecWS {
                 return ((string)(this.results[0]));
             }
         }
-    }    
+    }
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     public delegate void queryVioViolationCompletedEventHandler(object sender, queryVioViolationCompletedEventArgs e);
